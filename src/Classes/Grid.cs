@@ -1,0 +1,87 @@
+using System;
+using System.IO;
+using System.Linq;
+
+namespace RasterBinaryViewer.Classes
+{
+    public class Grid
+    {
+        public String FilePath = "";
+        public int Ncols { get; private set; }
+        public int Nrows { get; private set; }
+        public DataTypeHandler GridDataType { get; private set; }
+        public double NODATA_value { get; private set; }
+        public double[,] Datas { get; private set; }
+        public double Max { get; private set; }
+        public double Min { get; private set; }
+        /// <summary>
+        /// Set from Max and Min after reading; the settings dialog can change them later.
+        /// </summary>
+        public double DisplayMax = 0;
+        public double DisplayMin = 0;
+
+        public Grid(int cols, int rows, double nodataValue, string dataType)
+        {
+            GridDataType = new DataTypeHandler(dataType);
+            NODATA_value = nodataValue;
+            this.Ncols = cols;
+            this.Nrows = rows;
+            this.Max = 0;
+            this.Min = 0;
+        }
+
+
+        public static Grid ReadFile(string file, string dataType, int cols, int rows, double nodataValue)
+		{
+            try
+            {
+                var grid = new Grid(cols, rows, nodataValue, dataType);
+                grid.FilePath = file;
+
+                int byteNum = grid.GridDataType.ByteNum;
+                using (FileStream fs = new FileStream(file, FileMode.Open, FileAccess.Read))
+                {
+                    grid.Datas = new double[grid.Ncols, grid.Nrows];
+                    int mcount = 0;
+                    // Counts the bytes left so a short file stops reading without overrunning.
+                    int all_count = (int)fs.Length;
+                    byte[] data = new byte[byteNum];
+                    for (int mrow = 0; mrow < grid.Nrows; mrow++)
+                    {
+                        for (int mcol = 0; mcol < grid.Ncols; mcol++)
+                        {
+                            // Once the file runs out, no bytes are read and the buffer keeps the
+                            // previous cell's bytes, so trailing cells repeat the last value.
+                            mcount = fs.Read(data, 0, Math.Min(data.Length, all_count));
+                            all_count -= mcount;
+                            double value = grid.GridDataType.UseBitConverter(data, 0);
+                            // Indexed column first, then row; the file is read row by row.
+                            grid.Datas[mcol, mrow] = value;
+                            if (grid.NODATA_value != value)
+                            {
+                                // Max and Min start at 0, so an all-positive grid keeps Min at 0;
+                                // the else-if also skips a value that raises Max from also
+                                // lowering Min.
+                                if (grid.Max < value)
+                                    grid.Max = value;
+                                else if (grid.Min > value)
+                                    grid.Min = value;
+                            }
+
+                        }
+                    }
+                }
+                grid.DisplayMax = grid.Max;
+                grid.DisplayMin = grid.Min;
+                return grid;
+            }
+            catch
+            {
+                //ファイルが読めなかったらnullで返す
+                return null;
+            }
+             
+        }
+
+    }
+}
