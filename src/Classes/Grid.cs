@@ -43,6 +43,7 @@ namespace RasterBinaryViewer.Classes
                 {
                     grid.Datas = new double[grid.Ncols, grid.Nrows];
                     int mcount = 0;
+                    bool firstValue = true;
                     // Counts the bytes left so a short file stops reading without overrunning.
                     int all_count = (int)fs.Length;
                     byte[] data = new byte[byteNum];
@@ -59,13 +60,12 @@ namespace RasterBinaryViewer.Classes
                             grid.Datas[mcol, mrow] = value;
                             if (grid.NODATA_value != value)
                             {
-                                // Max and Min start at 0, so an all-positive grid keeps Min at 0;
-                                // the else-if also skips a value that raises Max from also
-                                // lowering Min.
-                                if (grid.Max < value)
+                                // The first cell that is not NODATA starts both Max and Min.
+                                if (firstValue || grid.Max < value)
                                     grid.Max = value;
-                                else if (grid.Min > value)
+                                if (firstValue || grid.Min > value)
                                     grid.Min = value;
+                                firstValue = false;
                             }
 
                         }
