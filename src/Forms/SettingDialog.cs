@@ -59,14 +59,13 @@ namespace RasterBinaryViewer.Forms
 
             var colors = ColorPalette.GetDefaltColors();
 
-            // Integer division: 256 colours over a 128-pixel box gives a step of 2, so every other
-            // colour is drawn; a box wider than 256 gives 0 and paints one colour.
-            int colorGap = colors.Length / picLegend.Width;
+            // The step spreads all 256 colours from the first pixel to the last, whatever the width.
+            float colorGap = (float)(colors.Length - 1) / (picLegend.Width - 1);
             using (Graphics g = Graphics.FromImage(picLegend.Image))
             {
                 for (int draw_x = 0; draw_x < picLegend.Width; draw_x++)
                 {
-                    int color_n = draw_x * colorGap;
+                    int color_n = (int)Math.Round(draw_x * colorGap);
                     // Guards the index when width times step reaches past the palette end.
                     if (color_n >= colors.Length)
                         color_n = colors.Length - 1;
@@ -83,12 +82,12 @@ namespace RasterBinaryViewer.Forms
 
             // Same stepping as the default legend, but over the palette currently held by the main
             // form.
-            int colorGap = pallete.Colors.Length / picUserLegend.Width;
+            float colorGap = (float)(pallete.Colors.Length - 1) / (picUserLegend.Width - 1);
             using (Graphics g = Graphics.FromImage(picUserLegend.Image))
             {
                 for (int draw_x = 0; draw_x < picUserLegend.Width; draw_x++)
                 {
-                    int color_n = draw_x * colorGap;
+                    int color_n = (int)Math.Round(draw_x * colorGap);
                     if (color_n >= pallete.Colors.Length)
                         color_n = pallete.Colors.Length - 1;
 
