@@ -51,11 +51,11 @@ namespace RasterBinaryViewer.Classes
                     {
                         for (int mcol = 0; mcol < grid.Ncols; mcol++)
                         {
-                            // Once the file runs out, no bytes are read and the buffer keeps the
-                            // previous cell's bytes, so trailing cells repeat the last value.
+                            // Once the file runs out, a cell that gets fewer bytes than its width
+                            // takes the NODATA value instead of the buffer's leftover bytes.
                             mcount = fs.Read(data, 0, Math.Min(data.Length, all_count));
                             all_count -= mcount;
-                            double value = grid.GridDataType.UseBitConverter(data, 0);
+                            double value = mcount < byteNum ? grid.NODATA_value : grid.GridDataType.UseBitConverter(data, 0);
                             // Indexed column first, then row; the file is read row by row.
                             grid.Datas[mcol, mrow] = value;
                             if (grid.NODATA_value != value)
