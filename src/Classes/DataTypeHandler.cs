@@ -32,8 +32,7 @@ namespace RasterBinaryViewer.Classes
             }
             else if (type == "INT64")
             {
-                // INT64 is tagged Decimal though its bytes are read as Int64.
-                DataType = TypeCode.Decimal;
+                DataType = TypeCode.Int64;
                 ByteNum = 8;
                 UseBitConverter = (bytes, startIndex) => { return (Double)BitConverter.ToInt64(bytes, startIndex); };
             }
