@@ -78,7 +78,10 @@ namespace RasterBinaryViewer.Forms
 
         private void DrawLegend(ColorPalette pallete )
         {
+            // Each track move replaces the strip, so the old bitmap is released.
+            var oldImage = picUserLegend.Image;
             picUserLegend.Image = new Bitmap(picUserLegend.Width, picUserLegend.Height);
+            oldImage?.Dispose();
 
             // Same stepping as the default legend, but over the palette currently held by the main
             // form.
