@@ -115,10 +115,11 @@ namespace RasterBinaryViewer.Forms
             try
             {
 
-                // A parse failure on either box is shown as a message; if only the second fails,
-                // DisplayMin is already changed.
-                mainform.GridData.DisplayMin = Double.Parse(txtDispMin.Text);
+                // A parse failure on either box is shown as a message and leaves both values as
+                // they were.
+                double dispMin = Double.Parse(txtDispMin.Text);
                 mainform.GridData.DisplayMax = Double.Parse(txtDispMax.Text);
+                mainform.GridData.DisplayMin = dispMin;
                 mainform.DrawGrid();
             }
             catch(Exception ex)
