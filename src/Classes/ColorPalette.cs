@@ -47,7 +47,7 @@ namespace RasterBinaryViewer.Classes
         {
             var colors = new Color[ColorNum];
             // With 0..767 the step is 767/256, about 3, so entry 255 reaches colour number 764.
-            float gap = (float)(maxValue - minValue) / (float)colors.Length;
+            float gap = (float)(maxValue - minValue) / colors.Length;
 
             float val = minValue;
             for (int i = 0; i < ColorNum; i++)
@@ -72,7 +72,6 @@ namespace RasterBinaryViewer.Classes
         /// </summary>
         public static Color ConvertValueToColor(Int32 value)
         {
-            value = value / 1;
             if (value < ColorNum)
             {
                 // 0..255 blends blue into green, 256..511 adds red up to yellow, 512..767 removes
@@ -96,7 +95,7 @@ namespace RasterBinaryViewer.Classes
         public Color GetColor(double value, double max, double min, int transparency)
         {
             // transparency is a percentage; 100 gives alpha 255, 50 gives 127.
-            Int32 alpha = (Int32)((255.0 * (double)transparency) / (double)100);
+            Int32 alpha = (Int32)(255.0 * transparency / 100);
             if (max < min)
                 return Color.FromArgb(alpha, Color.White);
 
@@ -107,17 +106,15 @@ namespace RasterBinaryViewer.Classes
             if (value > max)
                 max = value;
 
-            double vmvm = max - min;
-            if (vmvm == 0)
+            double range = max - min;
+            if (range == 0)
                 return Color.FromArgb(alpha, Color.White);
 
-            double value_wariai = (value - min) / vmvm;
+            double valueRatio = (value - min) / range;
             // A ratio of 1 maps to index 255, the last entry.
-            Int32 kariaddress = (Int32)((Colors.Length - 1) * value_wariai);
+            Int32 colorIndex = (Int32)((Colors.Length - 1) * valueRatio);
 
-            Color color = Colors[kariaddress];
-
-            return Color.FromArgb(alpha, color);
+            return Color.FromArgb(alpha, Colors[colorIndex]);
         }
     }
 }
