@@ -22,19 +22,19 @@ namespace RasterBinaryViewer.Classes
             {
                 DataType = TypeCode.Int16;
                 ByteNum = 2;
-                UseBitConverter = (bytes, startIndex) => { return (Double)BitConverter.ToInt16(bytes, startIndex); };
+                UseBitConverter = (bytes, startIndex) => { return BitConverter.ToInt16(bytes, startIndex); };
             }
             else if (type == "INT32")
             {
                 DataType = TypeCode.Int32;
                 ByteNum = 4;
-                UseBitConverter = (bytes, startIndex) => { return (Double)BitConverter.ToInt32(bytes, startIndex); };
+                UseBitConverter = (bytes, startIndex) => { return BitConverter.ToInt32(bytes, startIndex); };
             }
             else if (type == "INT64")
             {
                 DataType = TypeCode.Int64;
                 ByteNum = 8;
-                UseBitConverter = (bytes, startIndex) => { return (Double)BitConverter.ToInt64(bytes, startIndex); };
+                UseBitConverter = (bytes, startIndex) => { return BitConverter.ToInt64(bytes, startIndex); };
             }
             else if (type == "FLOAT")
             {
@@ -42,13 +42,13 @@ namespace RasterBinaryViewer.Classes
                 ByteNum = 4;
                 // BitConverter uses the machine's byte order; files in the other order are read
                 // wrong.
-                UseBitConverter = (bytes, startIndex) => { return (Double)BitConverter.ToSingle(bytes, startIndex); };
+                UseBitConverter = (bytes, startIndex) => { return BitConverter.ToSingle(bytes, startIndex); };
             }
             else if (type == "DOUBLE")
             {
                 DataType = TypeCode.Double;
                 ByteNum = 8;
-                UseBitConverter = (bytes, startIndex) => { return (Double)BitConverter.ToDouble(bytes, startIndex); };
+                UseBitConverter = (bytes, startIndex) => { return BitConverter.ToDouble(bytes, startIndex); };
             }
         }
 
