@@ -25,28 +25,28 @@ namespace RasterBinaryViewer.Classes
             //縦横比を求める
             float midX = pictureSize.Width / 2;
             float midY = pictureSize.Height / 2;
-            double pictureRate = (double)pictureSize.Width / (double)pictureSize.Height;
-            double gridRate = (double)grid.Ncols / (double)grid.Nrows;
+            double pictureRate = (double)pictureSize.Width / pictureSize.Height;
+            double gridRate = (double)grid.Ncols / grid.Nrows;
             // A 400x200 picture has rate 2; a 56x30 grid has rate about 1.87, so height governs
             // and the width used is 56*200/30, about 373.
             if (pictureRate <= gridRate)
             {
                 //横幅が基準
                 //縦=横✖縦横比
-                float heightSize = grid.Nrows * ((float)pictureSize.Width / (float)grid.Ncols);//描画したい範囲の高さ
+                float heightSize = grid.Nrows * ((float)pictureSize.Width / grid.Ncols);//描画したい範囲の高さ
                 this.TopLeft = new PointF(0, midY - heightSize / 2);
                 this.BottomRight = new PointF(pictureSize.Width, midY + heightSize / 2);
                 // Equals pictureSize.Width / Ncols, the same cell size as the height computed
                 // above.
-                this.CellLength = (float)((BottomRight.X - TopLeft.X) / grid.Ncols);
+                this.CellLength = (BottomRight.X - TopLeft.X) / grid.Ncols;
             }
             else
             {
                 //高さが基準
-                float widthSize = grid.Ncols * ((float)pictureSize.Height / (float)grid.Nrows);//描画したい範囲の横幅
+                float widthSize = grid.Ncols * ((float)pictureSize.Height / grid.Nrows);//描画したい範囲の横幅
                 this.TopLeft = new PointF(midX - widthSize / 2, 0);
                 this.BottomRight = new PointF(midX + widthSize / 2, pictureSize.Height);
-                this.CellLength = (float)((BottomRight.Y - TopLeft.Y) / grid.Nrows);
+                this.CellLength = (BottomRight.Y - TopLeft.Y) / grid.Nrows;
             }
 
 
