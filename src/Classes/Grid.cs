@@ -42,22 +42,22 @@ namespace RasterBinaryViewer.Classes
                 using (FileStream fs = new FileStream(file, FileMode.Open, FileAccess.Read))
                 {
                     grid.Datas = new double[grid.Ncols, grid.Nrows];
-                    int mcount = 0;
+                    int readCount = 0;
                     bool firstValue = true;
                     // Counts the bytes left so a short file stops reading without overrunning.
-                    int all_count = (int)fs.Length;
+                    int bytesLeft = (int)fs.Length;
                     byte[] data = new byte[byteNum];
-                    for (int mrow = 0; mrow < grid.Nrows; mrow++)
+                    for (int row = 0; row < grid.Nrows; row++)
                     {
-                        for (int mcol = 0; mcol < grid.Ncols; mcol++)
+                        for (int col = 0; col < grid.Ncols; col++)
                         {
                             // Once the file runs out, a cell that gets fewer bytes than its width
                             // takes the NODATA value instead of the buffer's leftover bytes.
-                            mcount = fs.Read(data, 0, Math.Min(data.Length, all_count));
-                            all_count -= mcount;
-                            double value = mcount < byteNum ? grid.NODATA_value : grid.GridDataType.UseBitConverter(data, 0);
+                            readCount = fs.Read(data, 0, Math.Min(data.Length, bytesLeft));
+                            bytesLeft -= readCount;
+                            double value = readCount < byteNum ? grid.NODATA_value : grid.GridDataType.UseBitConverter(data, 0);
                             // Indexed column first, then row; the file is read row by row.
-                            grid.Datas[mcol, mrow] = value;
+                            grid.Datas[col, row] = value;
                             if (grid.NODATA_value != value)
                             {
                                 // The first cell that is not NODATA starts both Max and Min.
